@@ -1,0 +1,8 @@
+namespace UnityEngine.Purchasing {
+
+    /// <summary>
+    /// Native bridge to the Tizen store.
+    /// </summary>
+    public interface INativeTizenStore {
+    }
+}

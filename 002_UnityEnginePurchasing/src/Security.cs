@@ -1,0 +1,3 @@
+// Declared so that its using directive resolves; nothing uses a type from it.
+namespace UnityEngine.Purchasing.Security {
+}
