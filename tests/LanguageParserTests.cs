@@ -65,9 +65,12 @@ namespace Tests
 		[Fact]
 		public void FixedListKeyGetsItsFixedText()
 		{
-			SortedDictionary<string, LocalizedObject> language = LanguageParser.LoadLanguage(Resx(Data("Ads.DisableAdsButton", "Disable ads")));
+			SortedDictionary<string, LocalizedObject> language = LanguageParser.LoadLanguage(Resx(Data("Ads.DisableAdsButton", "Disable ads")
+				+ Data("CraftIngredients.SuspensionPart.Name", "Suspension part") + Data("SpecialAbilities.TorchAttack.Name", "Torch attack")));
 			
 			Assert.Equal("禁用广告", language["Ads.DisableAdsButton"].TextValue);
+			Assert.Equal("悬架部件", language["CraftIngredients.SuspensionPart.Name"].TextValue);
+			Assert.Equal("火炬攻击", language["SpecialAbilities.TorchAttack.Name"].TextValue);
 		}
 		
 		[Fact]

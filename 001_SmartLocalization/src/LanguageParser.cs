@@ -337,7 +337,7 @@ namespace SmartLocalization
 			else if(newDataKey.Equals("CraftIngredients.SuspensionPart.Description")) {
             	newDataValue = "减振器、减震器等悬挂系统部件";
 			}
-			else if(newDataKey.Equals("CraftIngredients.SuspensionPart.Nam")) {
+			else if(newDataKey.Equals("CraftIngredients.SuspensionPart.Name")) {
             	newDataValue = "悬架部件";
 			}
 			else if(newDataKey.Equals("CraftIngredients.TransmissionPart.Description")) {
@@ -1538,7 +1538,7 @@ namespace SmartLocalization
             	// Prices are stored as fixed display text, not read from a store.
             	newDataValue = "2.99";
 			}
-			else if(newDataKey.Equals("Prices.GodlikeCoinsPack ")) {
+			else if(newDataKey.Equals("Prices.GodlikeCoinsPack")) {
             	newDataValue = "9.99";
 			}
 			else if(newDataKey.Equals("Prices.HugeCoinsPack")) {
@@ -1913,7 +1913,7 @@ namespace SmartLocalization
 			else if(newDataKey.Equals("SpecialAbilities.TorchAttack.Description")) {
             	newDataValue = "强力近战砍杀，伤害附近所有敌人并造成额外的火焰伤害。";
 			}
-			else if(newDataKey.Equals("SpecialAbilities.TorchAttack.Name ")) {
+			else if(newDataKey.Equals("SpecialAbilities.TorchAttack.Name")) {
             	newDataValue = "火炬攻击";
 			}
 			else if(newDataKey.Equals("SpecialAbilities.WheelSawAttack.Description")) {
