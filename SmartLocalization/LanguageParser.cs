@@ -78,7 +78,7 @@ namespace SmartLocalization
 			return returnedLoadedLanguageDictionary;
 		}
 		
-		// Reads XML elements and fill the XmlLocalization container
+		// Reads XML elements and fills the language dictionary
 		private static void ReadElements(XmlReader reader, SortedDictionary<string, LocalizedObject> loadedLanguageDictionary)
 		{
 			// ReadData advances the reader itself through its value children, so this loop
